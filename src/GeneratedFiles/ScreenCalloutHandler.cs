@@ -1,0 +1,1261 @@
+using System;
+using System.Xml;
+using System.Collections;
+using Ramco.VW.RT.Web.Core;
+using Ramco.VW.RT.Web.Controls;
+using Plf.Ramco.WebCallout.Interface;
+
+namespace App.Screens
+{
+	public class ScreenCalloutHandler:IILBO,IContext,IIlboCallOut
+	{	
+
+#region "ILBO Methods"
+
+        public IControl GetControl(string sControlID)
+		{
+			try
+			{
+				//User Code Starts
+				//User Code Ends
+				return null;
+			}
+			catch(Exception ex)
+			{
+				FillMessageObject("ep_ui_prf : GetControl" + "(" +"sControlID = " + "\"" + sControlID+ "\"" +")"  ,"ILBO0004",ex.Message);										
+				throw new Exception(ex.Message, ex);
+			}
+			
+		}
+
+		public string GetDataItem(string sLinkID, string sDataItemName, long nInstance)
+		{
+			try
+			{
+				//User Code Starts
+				//User Code Ends
+				return "";
+			}
+			catch(Exception ex)
+			{
+				FillMessageObject("ep_ui_prf : GetDataItem" + "(" +"sLinkID = " + "\"" + sLinkID + "\"" + ", " + "sDataItemName = " + "\"" + sDataItemName + "\"" + ", " + "nInstance = " + nInstance + ")"  ,"ILBO0005",ex.Message);										
+				throw new Exception(ex.Message, ex);
+			}
+		}
+
+
+		public void SetDataItem(string sLinkID, string sDataItemName, long nInstance, string sValue)
+		{
+			try
+			{
+				//User Code Starts
+				//User Code Ends
+			}
+			catch(Exception ex)
+			{
+				FillMessageObject("ep_ui_prf : SetDataItem" + "(" +"sLinkID = " + "\"" + sLinkID + "\"" + ", " + "sDataItemName = " + "\"" + sDataItemName + "\"" + ", " + "nInstance = " + nInstance + ", " + "sValue = " + "\"" + sValue + "\"" + ")"  ,"ILBO0007",ex.Message);										
+				throw new Exception(ex.Message, ex);
+			}
+
+		}
+		public void UpdateScreenData(string sTabName, XmlNode nodeScreenInfo)
+		{
+			try
+			{
+				
+				//User Code Starts
+				//User Code Ends
+			}
+			catch(Exception ex)
+			{
+				FillMessageObject("ep_ui_prf : UpdateScreenData" + "(" +"sTabName = " + "\"" + sTabName + "\"" + ", " + "nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\"" + ")"  ,"ILBO0010",ex.Message);										
+				throw new Exception(ex.Message, ex);
+			}
+			
+		}
+		
+		public IGlobalVariable GetVariable(string sVariable)
+		{
+			try
+			{	
+				//User Code Starts
+				//User Code Ends
+				return null;
+			}
+			catch(Exception ex)
+			{
+				FillMessageObject("ep_ui_prf : GetVariable" + "(" +"sVariable = " + "\"" + sVariable+ "\"" +")" ,"ILBO0008",ex.Message);										
+				throw new Exception(ex.Message, ex);
+			}
+		}
+
+		public bool PerformTask(string sControlID, string sEventName, string sEventDetails, out string sTargetURL)
+		{
+						
+			sTargetURL = "";
+			try
+			{
+				//User Code Starts
+				//User Code Ends
+				return true;
+			}
+			catch(Exception ex)
+			{
+				FillMessageObject("ep_ui_prf : PerformTask" + "(" +"sControlID = " + "\"" + sControlID+ "\"" + ",  " + "sEventName = " + "\"" + sEventName + "\""  + ", " + "sEventDetails = " + "\"" + sEventDetails + "\"" +")" ,"ILBO0009",ex.Message);										
+				throw new Exception(ex.Message, ex);
+			}
+
+		}
+
+
+		public long GetDataItemInstances(string sLinkID, string sDataItemName)
+		{
+			//number of Instances for a link and data item name. Will be always "1" as BO data item has only one instance
+			try
+			{
+				//User Code Starts
+				//User Code Ends
+				return 1;
+			}
+			catch(Exception ex)
+			{
+				FillMessageObject("ep_ui_prf : GetDataItemInstances" + "(" +"sLinkID = " + "\"" + sLinkID + "\"" + ", " + "sDataItemName = " + "\"" + sDataItemName + "\"" + ")" ,"ILBO0006",ex.Message);										
+				throw new Exception(ex.Message, ex);
+			}
+		}
+
+        public bool PreProcess1()
+        {
+            try
+            {
+                //User Code Starts
+                //User Code Ends
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("ep_ui_prf : PreProcess1()",  "ILBO0011" , ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public bool PreProcess2()
+        {
+            try
+            {
+                //User Code Starts
+                //User Code Ends
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("ep_ui_prf : PreProcess2()",  "ILBO0012" , ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        
+		public bool PreProcess3()
+		{
+			try
+			{
+				//User Code Starts
+				//User Code Ends
+				return true;
+			}
+			catch(Exception ex)
+			{
+				FillMessageObject("ep_ui_prf : PreProcess3()",  "ILBO0013" , ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+					
+		}
+		public void ResetControls()
+		{
+			try
+			{
+				//User Code Starts
+				//User Code Ends
+			}
+			catch(Exception ex)
+			{
+				FillMessageObject("ep_ui_prf : ResetControls()" ,"ILBO0002",ex.Message);										
+				throw new Exception(ex.Message, ex);
+			}
+		}
+
+		public void GetScreenData(string sTabName, XmlNode nodeScreenInfo)
+		{
+			try
+			{
+				//User Code Starts
+				//User Code Ends
+			}
+			catch(Exception ex)
+			{
+				FillMessageObject("ep_ui_prf : GetScreenData" + "(" +"sTabName = " + "\"" + sTabName + "\"" + ", " + "nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"" + ")"  ,"ILBO0016",ex.Message);										
+				throw new Exception(ex.Message, ex);
+			}
+		}
+
+		public void GetTaskData(string sTabName, string sTaskName, XmlNode nodeScreenInfo)
+		{
+			try
+			{
+				//User Code Starts
+				//User Code Ends
+			}
+			catch(Exception ex)
+			{
+				FillMessageObject("ep_ui_prf : GetTaskData" + "(" +"sTabName = " + "\"" + sTabName + "\"" + ", " + "sTaskName = " + "\"" + sTaskName + "\"" + ",  " + "nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"" + " )"  ,"ILBO0017",ex.Message);										
+				throw new Exception(ex.Message, ex);
+			}
+		}
+		
+		public string GetDisplayURL(string sTabName)
+		{
+			try
+			{
+				//User Code Starts
+				//User Code Ends
+				return "";
+			}
+			catch(Exception ex)
+			{
+				FillMessageObject("ep_ui_prf : GetDisplayURL" + "(" +"sTabName = " + "\"" + sTabName+ "\"" +")"  ,"ILBO0018",ex.Message);										
+				throw new Exception(ex.Message, ex);
+			}			
+		}
+
+		public void SetContextValue(string sContextName, object sContextValue)
+		{
+			try
+			{
+				//User Code Starts
+				//User Code Ends
+			}
+			catch(Exception ex)
+			{
+				FillMessageObject("ep_ui_prf : SetContextValue" + "(" +"sContextName = " + "\"" + sContextName + "\"" + ", " + "sContextValue = " + sContextValue+ ")" ,"ILBO0015",ex.Message);										
+				throw new Exception(ex.Message, ex);
+			}		
+		}
+
+		public object GetContextValue(string sContextName)
+		{
+			try
+			{
+				//User Code Starts
+				//User Code Ends
+				return true;
+			}
+			catch(Exception ex)
+			{
+				FillMessageObject("ep_ui_prf : GetContextValue" + "(" +"sContextName = " + "\"" + sContextName+ "\"" +")" ,"ILBO0014",ex.Message);										
+				throw new Exception(ex.Message, ex);
+			}
+		}
+
+#endregion 
+
+#region "VIJS 4.0 Methods"
+
+        public bool Constructor_Start(ref Hashtable htContextItems)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+                return true;
+            }
+            catch (Exception ex)
+            {
+                throw new Exception(ex.Message, ex);
+            }
+        }
+       public bool Constructor_After_AddViewInfo(ref Hashtable htContextItems)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+                return true;
+            }
+            catch (Exception ex)
+            {
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+       public bool Constructor_After_InitializeControls(ref Hashtable htContextItems)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+                return true;
+            }
+            catch (Exception ex)
+            {
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+       public bool Constructor_End(ref Hashtable htContextItems)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+                return true;
+            }
+            catch (Exception ex)
+            {
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+
+       public void InitializeControls_Start(ref Hashtable htContextItems)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : InitializeControls()" ,"ILBO0001",ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        
+       public void InitializeControls_End(ref Hashtable htContextItems)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : InitializeControls()" ,"ILBO0001",ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+       public void InitializeControls_ErrHdlr(ref Hashtable htContextItems, ref Exception exx)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : InitializeControls()" ,"ILBO0001",ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        
+       public void ResetControls_Start(ref Hashtable htContextItems)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : ResetControls()" ,"ILBO0002",ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+       public void ResetControls_End(ref Hashtable htContextItems)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : ResetControls()" ,"ILBO0002",ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        
+       public void ResetControls_ErrHdlr(ref Hashtable htContextItems, ref Exception exx)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : ResetControls()" ,"ILBO0002",ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        
+       public void AddViewInfo_Start(ref Hashtable htContextItems)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : AddViewInfo()" ,"ILBO0003",ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+       public void AddViewInfo_After_Context(ref Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : AddViewInfo()" ,"ILBO0003",ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        
+       public void AddViewInfo_End(ref Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : AddViewInfo()" ,"ILBO0003",ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+       public void AddViewInfo_ErrHdlr(ref Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext, ref Exception exx)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : AddViewInfo()" ,"ILBO0003",ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        
+       public IControl GetControl_Start(ref Hashtable htContextItems, ref string sControlID)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+                return null;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : GetControl" + "(" + "sControlID = " + "\"" + sControlID + "\"" + ")", "ILBO0004", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+       public IControl GetControl_End(ref Hashtable htContextItems, ref string sControlID)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+                return null;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : GetControl" + "(" + "sControlID = " + "\"" + sControlID + "\"" + ")", "ILBO0004", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        
+       public IControl GetControl_ErrHdlr(ref Hashtable htContextItems, ref string sControlID, ref Exception exx)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+                return null;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : GetControl" + "(" + "sControlID = " + "\"" + sControlID + "\"" + ")", "ILBO0004", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        
+       public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+                return "";
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : GetDataItem" + "(" + "sLinkID = " + "\"" + sLinkID + "\"" + ", " + "sDataItemName = " + "\"" + sDataItemName + "\"" + ", " + "nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+       public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+                return "";
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : GetDataItem" + "(" + "sLinkID = " + "\"" + sLinkID + "\"" + ", " + "sDataItemName = " + "\"" + sDataItemName + "\"" + ", " + "nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        
+       public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems, ref Exception exx)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+                return "";
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : GetDataItem" + "(" + "sLinkID = " + "\"" + sLinkID + "\"" + ", " + "sDataItemName = " + "\"" + sDataItemName + "\"" + ", " + "nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        
+       public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
+        {
+            //number of Instances for a link and data item name. Will be always "1" as BO data item has only one instance
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+                return 1;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : GetDataItemInstances" + "(" + "sLinkID = " + "\"" + sLinkID + "\"" + ", " + "sDataItemName = " + "\"" + sDataItemName + "\"" + ")", "ILBO0006", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+       public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
+        {
+            //number of Instances for a link and data item name. Will be always "1" as BO data item has only one instance
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+                return 1;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : GetDataItemInstances" + "(" + "sLinkID = " + "\"" + sLinkID + "\"" + ", " + "sDataItemName = " + "\"" + sDataItemName + "\"" + ")", "ILBO0006", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+       public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems, ref Exception exx)
+        {
+            //number of Instances for a link and data item name. Will be always "1" as BO data item has only one instance
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+                return 1;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : GetDataItemInstances" + "(" + "sLinkID = " + "\"" + sLinkID + "\"" + ", " + "sDataItemName = " + "\"" + sDataItemName + "\"" + ")", "ILBO0006", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+       public void SetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Hashtable htContextItems)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : SetDataItem" + "(" + "sLinkID = " + "\"" + sLinkID + "\"" + ", " + "sDataItemName = " + "\"" + sDataItemName + "\"" + ", " + "nInstance = " + nInstance + ", " + "sValue = " + "\"" + sValue + "\"" + ")", "ILBO0007", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+       public void SetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Hashtable htContextItems)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : SetDataItem" + "(" + "sLinkID = " + "\"" + sLinkID + "\"" + ", " + "sDataItemName = " + "\"" + sDataItemName + "\"" + ", " + "nInstance = " + nInstance + ", " + "sValue = " + "\"" + sValue + "\"" + ")", "ILBO0007", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        
+       public void SetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Hashtable htContextItems, ref Exception ex)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("dpvwmrreshstadl : SetDataItem" + "(" + "sLinkID = " + "\"" + sLinkID + "\"" + ", " + "sDataItemName = " + "\"" + sDataItemName + "\"" + ", " + "nInstance = " + nInstance + ", " + "sValue = " + "\"" + sValue + "\"" + ")", "ILBO0007", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+        
+       public IGlobalVariable GetVariable(ref string sVariable, ref Hashtable htContextItems)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+                return null;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : GetVariable" + "(" + "sVariable = " + "\"" + sVariable + "\"" + ")", "ILBO0008", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+       public bool PerformTask_Start(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems)
+        {
+
+			sTargetURL = "";
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : PerformTask" + "(" + "sControlID = " + "\"" + sControlID + "\"" + ",  " + "sEventName = " + "\"" + sEventName + "\"" + ", " + "sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", ex.Message);
+                return false;
+            }
+        }
+       
+       public bool PerformTask_After_Context(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+        {
+
+			sTargetURL = "";
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : PerformTask" + "(" + "sControlID = " + "\"" + sControlID + "\"" + ",  " + "sEventName = " + "\"" + sEventName + "\"" + ", " + "sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", ex.Message);
+                return false;
+            }
+        }
+
+       public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+        {
+
+			sTargetURL = "";
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : PerformTask" + "(" + "sControlID = " + "\"" + sControlID + "\"" + ",  " + "sEventName = " + "\"" + sEventName + "\"" + ", " + "sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", ex.Message);
+                return false;
+            }
+        }
+
+       public bool PerformTask_After_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+        {
+
+			sTargetURL = "";
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : PerformTask" + "(" + "sControlID = " + "\"" + sControlID + "\"" + ",  " + "sEventName = " + "\"" + sEventName + "\"" + ", " + "sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", ex.Message);
+                return false;
+            }
+        }
+
+       public bool PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+        {
+
+			sTargetURL = "";
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : PerformTask" + "(" + "sControlID = " + "\"" + sControlID + "\"" + ",  " + "sEventName = " + "\"" + sEventName + "\"" + ", " + "sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", ex.Message);
+                return false;
+            }
+        }
+        
+       public bool PerformTask_ErrHdlr(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref Exception ex)
+        {
+
+			sTargetURL = "";
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+                return true;
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("dpvwmrreshstadl : PerformTask" + "(" + "sControlID = " + "\"" + sControlID + "\"" + ",  " + "sEventName = " + "\"" + sEventName + "\"" + ", " + "sEventDetails = " + "\"" + sEventDetails + "\"" + ")", "ILBO0009", exx.Message);
+                return false;
+            }
+        }
+        
+       public void UpdateScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : UpdateScreenData" + "(" + "sTabName = " + "\"" + sTabName + "\"" + ", " + "nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0010", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+       public void UpdateScreenData_Inside_SelectCase_TabName(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : UpdateScreenData" + "(" + "sTabName = " + "\"" + sTabName + "\"" + ", " + "nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0010", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+       public void UpdateScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : UpdateScreenData" + "(" + "sTabName = " + "\"" + sTabName + "\"" + ", " + "nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0010", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        
+       public void UpdateScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems, ref Exception ex)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("dpvwmrreshstadl : UpdateScreenData" + "(" + "sTabName = " + "\"" + sTabName + "\"" + ", " + "nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0010", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+        
+       public bool PreProcess1_Start(ref Hashtable htContextItems)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : PreProcess1()" ,  "ILBO0011" , ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+       public bool PreProcess1_End(ref Hashtable htContextItems)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : PreProcess1()" ,  "ILBO0011" , ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        
+       public bool PreProcess1_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+                return true;
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("dpvwmrreshstadl : PreProcess1()" ,  "ILBO0011" , exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+        
+       public bool PreProcess2_Start(ref Hashtable htContextItems)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : PreProcess2()" ,  "ILBO0012" , ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+       public bool PreProcess2_After_ExecuteService(ref Hashtable htContextItems)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : PreProcess1()" ,  "ILBO0011" , ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        
+       public bool PreProcess2_End(ref Hashtable htContextItems)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : PreProcess2()" ,  "ILBO0012" , ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        
+       public bool PreProcess2_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+                return true;
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("dpvwmrreshstadl : PreProcess2()" ,  "ILBO0012" , exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+        
+       public bool PreProcess3_Start(ref Hashtable htContextItems)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : PreProcess3()" ,  "ILBO0013" , ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+       public bool PreProcess3_After_ExecuteService(ref Hashtable htContextItems)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : PreProcess1()" ,  "ILBO0011" , ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        
+       public bool PreProcess3_End(ref Hashtable htContextItems)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : PreProcess3()" ,  "ILBO0013" , ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        
+       public bool PreProcess3_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+                return true;
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("dpvwmrreshstadl : PreProcess3()" ,  "ILBO0013" , exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+        
+        public object GetContextValue_Start(ref string sContextName, ref Hashtable htContextItems)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+                return null;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : GetContextValue" + "(" + "sContextName = " + "\"" + sContextName + "\"" + ")", "ILBO0014", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+       public object GetContextValue_End(ref string sContextName, ref Hashtable htContextItems)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+                return null;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : GetContextValue" + "(" + "sContextName = " + "\"" + sContextName + "\"" + ")", "ILBO0014", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        
+       public object GetContextValue_ErrHdlr(ref string sContextName, ref Hashtable htContextItems, ref Exception ex)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+                return null;
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("dpvwmrreshstadl : GetContextValue" + "(" + "sContextName = " + "\"" + sContextName + "\"" + ")", "ILBO0014", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+        
+       public void SetContextValue_Start(ref string sContextName, ref object sContextValue, ref Hashtable htContextItems)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : SetContextValue" + "(" + "sContextName = " + "\"" + sContextName + "\"" + ", " + "sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+       public void SetContextValue_End(ref string sContextName, ref object sContextValue, ref Hashtable htContextItems)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : SetContextValue" + "(" + "sContextName = " + "\"" + sContextName + "\"" + ", " + "sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        
+       public void SetContextValue_ErrHdlr(ref string sContextName, ref object sContextValue, ref Hashtable htContextItems, ref Exception ex)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("dpvwmrreshstadl : SetContextValue" + "(" + "sContextName = " + "\"" + sContextName + "\"" + ", " + "sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+        
+       public void GetScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : GetScreenData" + "(" + "sTabName = " + "\"" + sTabName + "\"" + ", " + "nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0016", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+       public void GetScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : GetScreenData" + "(" + "sTabName = " + "\"" + sTabName + "\"" + ", " + "nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0016", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        
+       public void GetScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems, ref Exception ex)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("dpvwmrreshstadl : GetScreenData" + "(" + "sTabName = " + "\"" + sTabName + "\"" + ", " + "nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0016", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+        
+       public void GetTaskData_Start(ref string sTabName, ref string sTaskName, ref XmlNode nodeScreenInfo)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : GetTaskData" + "(" + "sTabName = " + "\"" + sTabName + "\"" + ", " + "sTaskName = " + "\"" + sTaskName + "\"" + ",  " + "nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"" + " )", "ILBO0017", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+       public void GetTaskData_End(ref string sTabName, ref string sTaskName, ref XmlNode nodeScreenInfo)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : GetTaskData" + "(" + "sTabName = " + "\"" + sTabName + "\"" + ", " + "sTaskName = " + "\"" + sTaskName + "\"" + ",  " + "nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"" + " )", "ILBO0017", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        
+       public void GetTaskData_ErrHdlr(ref string sTabName, ref string sTaskName, ref XmlNode nodeScreenInfo, ref Exception ex)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("dpvwmrreshstadl : GetTaskData" + "(" + "sTabName = " + "\"" + sTabName + "\"" + ", " + "sTaskName = " + "\"" + sTaskName + "\"" + ",  " + "nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"" + " )", "ILBO0017", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+        
+       public string GetDisplayURL_Start(ref string sTabName)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+                return "";
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : GetDisplayURL" + "(" + "sTabName = " + "\"" + sTabName + "\"" + ")", "ILBO0018", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+       public string GetDisplayURL_End(ref string sTabName)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+                return "";
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : GetDisplayURL" + "(" + "sTabName = " + "\"" + sTabName + "\"" + ")", "ILBO0018", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        
+       public string GetDisplayURL_ErrHdlr(ref string sTabName, ref Exception ex)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+                return "";
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("dpvwmrreshstadl : GetDisplayURL" + "(" + "sTabName = " + "\"" + sTabName + "\"" + ")", "ILBO0018", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+       public bool ExecuteService_Start(ref string sServiceName)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : ExecuteService" + "(" + "sServiceName = " + "\"" + sServiceName + "\"" + ")", "ILBO0019", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+       public bool ExecuteService_End(ref string sServiceName)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+                return true;
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("dpvwmrreshstadl : ExecuteService" + "(" + "sServiceName = " + "\"" + sServiceName + "\"" + ")", "ILBO0019", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        
+       public bool ExecuteService_ErrHdlr(ref string sServiceName, ref Exception ex)
+        {
+            try
+            {
+				//User Code Starts
+				//User Code Ends
+                return true;
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("dpvwmrreshstadl : ExecuteService" + "(" + "sServiceName = " + "\"" + sServiceName + "\"" + ")", "ILBO0019", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+        
+#endregion 
+		
+#region "Web Callout Methods"
+
+        public void FillMessageObject(string sMethod, string sErrNumber, string sErrMessage)
+        {
+            try
+            {
+                ISessionManager objSession = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                IMessage objMessage = objSession.GetMessageObject();
+                objMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+            }
+            catch (Exception)
+            {
+            }
+        }
+        #endregion
+        
+	}
+}
