@@ -14,8 +14,7 @@ namespace App.Screens
         {
             try
             {
-                IControl ctl;
-                return ctl = null;
+                return null;
             }
             catch (Exception ex)
             {
@@ -70,10 +69,9 @@ namespace App.Screens
 
         public IGlobalVariable GetVariable(string sVariable)
         {
-            IGlobalVariable gVariable = null;
             try
             {
-                return gVariable;
+                return null;
             }
             catch (Exception ex)
             {
@@ -425,8 +423,7 @@ namespace App.Screens
         {
             try
             {
-                IControl ctl;
-                return ctl = null;
+                return null;
             }
             catch (Exception ex)
             {
@@ -440,8 +437,7 @@ namespace App.Screens
         {
             try
             {
-                IControl ctl;
-                return ctl = null;
+                return null;
             }
             catch (Exception ex)
             {
@@ -454,8 +450,7 @@ namespace App.Screens
         {
             try
             {
-                IControl ctl;
-                return ctl = null;
+                return null;
             }
             catch (Exception ex)
             {
@@ -593,10 +588,9 @@ namespace App.Screens
 
         public IGlobalVariable GetVariable(ref string sVariable, ref Hashtable htContextItems)
         {
-            IGlobalVariable gVariable = null;
             try
             {
-                return gVariable;
+                return null;
             }
             catch (Exception ex)
             {

@@ -18,8 +18,7 @@ namespace App.Screens
         {
             try
             {
-                IControl IContr = null;
-				return IContr;
+                return null;
 
             }
             catch (Exception eG)
@@ -37,8 +36,7 @@ namespace App.Screens
         {
             try
             {
-                string s = "";
-				return s;
+                return "";
 
             }
             catch (Exception eG)
@@ -90,8 +88,7 @@ namespace App.Screens
             try
             {
                 
-                IGlobalVariable IVar = null;
-				return IVar;
+                return null;
 
             }
             catch (Exception eG)
@@ -242,8 +239,7 @@ namespace App.Screens
             {
                 //Get the display URL
 
-					string str = "";
-					return str;
+					return "";
 
             }
             catch (Exception eG)
@@ -278,8 +274,7 @@ namespace App.Screens
         {
             try
             {
-                object o = true;
-                return o;
+                return true;
             }
             catch (Exception eG)
             {
@@ -553,9 +548,7 @@ namespace App.Screens
             
             try
             {
-                IControl IContr = null;
-                
-                return IContr;
+                return null;
             }
             catch (Exception eG)
             {
@@ -572,9 +565,7 @@ namespace App.Screens
             
             try
             {
-                IControl IContr = null;
-                
-                return IContr;
+                return null;
             }
             catch (Exception eG)
             {
@@ -591,9 +582,7 @@ namespace App.Screens
             
             try
             {
-                IControl IContr = null;
-                
-                return IContr;
+                return null;
             }
             catch (Exception eG)
             {
@@ -611,9 +600,7 @@ namespace App.Screens
             
             try
             {
-                string s = "";
-                
-                return s;
+                return "";
             }
             catch (Exception eG)
             {
@@ -630,9 +617,7 @@ namespace App.Screens
             
             try
             {
-                string s = "";
-                
-                return s;
+                return "";
             }
             catch (Exception eG)
             {
@@ -649,9 +634,7 @@ namespace App.Screens
             
             try
             {
-                string s = "";
-                
-                return s;
+                return "";
             }
             catch (Exception eG)
             {
@@ -668,9 +651,7 @@ namespace App.Screens
             
             try
             {
-                long l = 1;
-                
-                return l;
+                return 1;
             }
             catch (Exception eG)
             {
@@ -688,8 +669,7 @@ namespace App.Screens
  
             try
             {
-                long l = 1;
-                 return l;
+                return 1;
             }
             catch (Exception eG)
             {
@@ -707,9 +687,7 @@ namespace App.Screens
             
             try
             {
-                long l = 1;
-                
-                return l;
+                return 1;
             }
             catch (Exception eG)
             {
@@ -784,8 +762,7 @@ namespace App.Screens
             
             try
             {
-                IGlobalVariable IVar = null;
-                return IVar;
+                return null;
 
 
             }
@@ -1162,12 +1139,10 @@ namespace App.Screens
 
         public object GetContextValue_Start(ref string sContextName, ref Hashtable htContextItems)
         {
-            object o = null;
-            
             try
             {
 
-                return o;
+                return null;
             }
             catch (Exception eG)
             {
@@ -1181,12 +1156,10 @@ namespace App.Screens
 
         public object GetContextValue_End(ref string sContextName, ref Hashtable htContextItems)
         {
-            object o = null;
-            
             try
             {
 
-                return o;
+                return null;
             }
             catch (Exception eG)
             {
@@ -1200,12 +1173,10 @@ namespace App.Screens
 
         public object GetContextValue_ErrHdlr(ref string sContextName, ref Hashtable htContextItems, ref Exception ex)
         {
-            object o = null;
-            
             try
             {
 
-                return o;
+                return null;
             }
             catch (Exception eG)
             {
@@ -1376,8 +1347,7 @@ namespace App.Screens
             {
 
                 //Get the display URL
-				string str = "";
-				return str;
+				return "";
 
             }
             catch (Exception eG)
@@ -1396,8 +1366,7 @@ namespace App.Screens
             try
             {
                 //Get the display URL 
-				string str = "";
-				return str;
+				return "";
 
             }
             catch (Exception eG)
@@ -1417,8 +1386,7 @@ namespace App.Screens
             try
             {
                 //Get the display URL 
-				string str = "";
-				return str;
+				return "";
 
             }
             catch (Exception eG)
@@ -1453,8 +1421,7 @@ namespace App.Screens
 
             try
             {
-				bool b = true;
-				return b;
+				return true;
 
             }
             catch (Exception eG)
@@ -1471,8 +1438,7 @@ namespace App.Screens
         {
             try
             {
-				bool bretVal = true;
-                return bretVal;
+				return true;
             }
             catch (Exception eG)
             {
