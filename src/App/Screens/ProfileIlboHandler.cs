@@ -61,7 +61,7 @@ namespace App.Screens
             }
             catch (Exception ex)
             {
-                string sMethodName = "ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + @nodeScreenInfo.OuterXml + "\")";
+                string sMethodName = "ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
                 FillMessageObject(sMethodName, "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
@@ -171,7 +171,7 @@ namespace App.Screens
             }
             catch (Exception ex)
             {
-                string sMethodName = "ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + @nodeScreenInfo.OuterXml + "\")";
+                string sMethodName = "ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
                 FillMessageObject(sMethodName, "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
@@ -185,7 +185,7 @@ namespace App.Screens
             }
             catch (Exception ex)
             {
-                string sMethodName = "ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + @nodeScreenInfo.OuterXml + "\" )";
+                string sMethodName = "ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";
                 FillMessageObject(sMethodName, "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
@@ -697,7 +697,7 @@ namespace App.Screens
             }
             catch (Exception ex)
             {
-                string sMethodName = "ProfileIlboHandler : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + @nodeScreenInfo.OuterXml + "\")";
+                string sMethodName = "ProfileIlboHandler : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
                 FillMessageObject(sMethodName, "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
@@ -711,7 +711,7 @@ namespace App.Screens
             }
             catch (Exception ex)
             {
-                string sMethodName = "ProfileIlboHandler : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + @nodeScreenInfo.OuterXml + "\")";
+                string sMethodName = "ProfileIlboHandler : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
                 FillMessageObject(sMethodName, "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
@@ -725,7 +725,7 @@ namespace App.Screens
             }
             catch (Exception ex)
             {
-                string sMethodName = "ProfileIlboHandler : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + @nodeScreenInfo.OuterXml + "\")";
+                string sMethodName = "ProfileIlboHandler : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
                 FillMessageObject(sMethodName, "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
@@ -740,7 +740,7 @@ namespace App.Screens
             }
             catch (Exception ex1)
             {
-                string sMethodName = "ProfileIlboHandler : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + @nodeScreenInfo.OuterXml + "\")";
+                string sMethodName = "ProfileIlboHandler : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
                 FillMessageObject(sMethodName, "ILBO0010", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
@@ -1017,7 +1017,7 @@ namespace App.Screens
             }
             catch (Exception ex)
             {
-                string sMethodName = "ProfileIlboHandler : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + @nodeScreenInfo.OuterXml + "\")";
+                string sMethodName = "ProfileIlboHandler : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
                 FillMessageObject(sMethodName, "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
@@ -1031,7 +1031,7 @@ namespace App.Screens
             }
             catch (Exception ex)
             {
-                string sMethodName = "ProfileIlboHandler : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + @nodeScreenInfo.OuterXml + "\")";
+                string sMethodName = "ProfileIlboHandler : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
                 FillMessageObject(sMethodName, "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
@@ -1046,7 +1046,7 @@ namespace App.Screens
             }
             catch (Exception ex1)
             {
-                string sMethodName = "ProfileIlboHandler : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + @nodeScreenInfo.OuterXml + "\")";
+                string sMethodName = "ProfileIlboHandler : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
                 FillMessageObject(sMethodName, "ILBO0016", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
@@ -1061,7 +1061,7 @@ namespace App.Screens
             }
             catch (Exception ex)
             {
-                string sMethodName = "ProfileIlboHandler : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + @nodeScreenInfo.OuterXml + "\" )";
+                string sMethodName = "ProfileIlboHandler : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";
                 FillMessageObject(sMethodName, "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
@@ -1075,7 +1075,7 @@ namespace App.Screens
             }
             catch (Exception ex)
             {
-                string sMethodName = "ProfileIlboHandler : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + @nodeScreenInfo.OuterXml + "\" )";
+                string sMethodName = "ProfileIlboHandler : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";
                 FillMessageObject(sMethodName, "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
@@ -1090,7 +1090,7 @@ namespace App.Screens
             }
             catch (Exception ex1)
             {
-                string sMethodName = "ProfileIlboHandler : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + @nodeScreenInfo.OuterXml + "\" )";
+                string sMethodName = "ProfileIlboHandler : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";
                 FillMessageObject(sMethodName, "ILBO0017", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
