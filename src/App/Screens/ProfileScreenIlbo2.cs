@@ -19,7 +19,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")",("ILBO0004"), ex.Message);
+				FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")","ILBO0004", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -32,7 +32,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")",("ILBO0005"), ex.Message);
+				FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")","ILBO0005", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -45,7 +45,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")",("ILBO0007"), ex.Message);
+				FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")","ILBO0007", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -58,7 +58,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")",("ILBO0010"), ex.Message);
+				FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -71,7 +71,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")",("ILBO0008"), ex.Message);
+				FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")","ILBO0008", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -87,7 +87,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")",("ILBO0009"), ex.Message);
+				FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")","ILBO0009", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -100,7 +100,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")",("ILBO0006"), ex.Message);
+				FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")","ILBO0006", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -115,7 +115,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ep_ui_prf : PreProcess1()",("ILBO0011"), ex.Message);
+				FillMessageObject("ep_ui_prf : PreProcess1()","ILBO0011", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -130,7 +130,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ep_ui_prf : PreProcess2()",("ILBO0012"), ex.Message);
+				FillMessageObject("ep_ui_prf : PreProcess2()","ILBO0012", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -145,7 +145,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ep_ui_prf : PreProcess3()",("ILBO0013"), ex.Message);
+				FillMessageObject("ep_ui_prf : PreProcess3()","ILBO0013", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -159,7 +159,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ep_ui_prf : ResetControls()",("ILBO0002"), ex.Message);
+				FillMessageObject("ep_ui_prf : ResetControls()","ILBO0002", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -172,7 +172,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")",("ILBO0016"), ex.Message);
+				FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")","ILBO0016", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -185,7 +185,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )",("ILBO0017"), ex.Message);
+				FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )","ILBO0017", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -198,7 +198,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")",("ILBO0018"), ex.Message);
+				FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")","ILBO0018", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -211,7 +211,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")",("ILBO0015"), ex.Message);
+				FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")","ILBO0015", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -224,7 +224,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")",("ILBO0014"), ex.Message);
+				FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")","ILBO0014", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -289,7 +289,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "InitializeControls" + "()",("ILBO0001"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "InitializeControls" + "()","ILBO0001", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -302,7 +302,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "InitializeControls" + "()",("ILBO0001"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "InitializeControls" + "()","ILBO0001", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -315,7 +315,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "InitializeControls" + "()",("ILBO0001"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "InitializeControls" + "()","ILBO0001", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -328,7 +328,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "ResetControls" + "()",("ILBO0002"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "ResetControls" + "()","ILBO0002", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -341,7 +341,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "ResetControls" + "()",("ILBO0002"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "ResetControls" + "()","ILBO0002", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -354,7 +354,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "ResetControls" + "()",("ILBO0002"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "ResetControls" + "()","ILBO0002", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -367,7 +367,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "AddViewInfo" + "()",("ILBO0003"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "AddViewInfo" + "()","ILBO0003", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -380,7 +380,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "AddViewInfo" + "()",("ILBO0003"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "AddViewInfo" + "()","ILBO0003", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -393,7 +393,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "AddViewInfo" + "()",("ILBO0003"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "AddViewInfo" + "()","ILBO0003", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -406,7 +406,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "AddViewInfo" + "()",("ILBO0003"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "AddViewInfo" + "()","ILBO0003", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -419,7 +419,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "GetControl(sControlID = \"" + sControlID + "\")",("ILBO0004"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "GetControl(sControlID = \"" + sControlID + "\")","ILBO0004", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -432,7 +432,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "GetControl(sControlID = \"" + sControlID + "\")",("ILBO0004"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "GetControl(sControlID = \"" + sControlID + "\")","ILBO0004", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -445,7 +445,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "GetControl(sControlID = \"" + sControlID + "\")",("ILBO0004"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "GetControl(sControlID = \"" + sControlID + "\")","ILBO0004", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -458,7 +458,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")",("ILBO0005"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")","ILBO0005", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -471,7 +471,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")",("ILBO0005"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")","ILBO0005", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -484,7 +484,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")",("ILBO0005"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")","ILBO0005", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -497,7 +497,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")",("ILBO0006"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")","ILBO0006", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -510,7 +510,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")",("ILBO0006"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")","ILBO0006", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -523,7 +523,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")",("ILBO0006"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")","ILBO0006", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -536,7 +536,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")",("ILBO0007"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")","ILBO0007", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -549,7 +549,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")",("ILBO0007"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")","ILBO0007", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -562,7 +562,7 @@ namespace App.Screens
 			}
 			catch(Exception exx)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")",("ILBO0007"), exx.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")","ILBO0007", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -575,7 +575,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "GetVariable(sVariable = \"" + sVariable + "\")",("ILBO0008"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "GetVariable(sVariable = \"" + sVariable + "\")","ILBO0008", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -589,7 +589,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")",("ILBO0009"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")","ILBO0009", ex.Message);
 				return false;
 			}
 		}
@@ -603,7 +603,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")",("ILBO0009"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")","ILBO0009", ex.Message);
 				return false;
 			}
 		}
@@ -617,7 +617,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")",("ILBO0009"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")","ILBO0009", ex.Message);
 				return false;
 			}
 		}
@@ -631,7 +631,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")",("ILBO0009"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")","ILBO0009", ex.Message);
 				return false;
 			}
 		}
@@ -645,7 +645,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")",("ILBO0009"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")","ILBO0009", ex.Message);
 				return false;
 			}
 		}
@@ -659,7 +659,7 @@ namespace App.Screens
 			}
 			catch(Exception exx)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")",("ILBO0009"), exx.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")","ILBO0009", exx.Message);
 				return false;
 			}
 		}
@@ -672,7 +672,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")",("ILBO0010"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -684,7 +684,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")",("ILBO0010"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -697,7 +697,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")",("ILBO0010"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -710,7 +710,7 @@ namespace App.Screens
 			}
 			catch(Exception exx)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")",("ILBO0010"), exx.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -723,7 +723,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "PreProcess1" + "()",("ILBO0011"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "PreProcess1" + "()","ILBO0011", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -736,7 +736,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "PreProcess1" + "()",("ILBO0011"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "PreProcess1" + "()","ILBO0011", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -749,7 +749,7 @@ namespace App.Screens
 			}
 			catch(Exception exx)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "PreProcess1" + "()",("ILBO0011"), exx.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "PreProcess1" + "()","ILBO0011", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -762,7 +762,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "PreProcess2" + "()",("ILBO0012"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "PreProcess2" + "()","ILBO0012", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -775,7 +775,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "PreProcess1" + "()",("ILBO0011"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "PreProcess1" + "()","ILBO0011", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -787,7 +787,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "PreProcess2" + "()",("ILBO0012"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "PreProcess2" + "()","ILBO0012", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -800,7 +800,7 @@ namespace App.Screens
 			}
 			catch(Exception exx)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "PreProcess2" + "()",("ILBO0012"), exx.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "PreProcess2" + "()","ILBO0012", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -813,7 +813,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "PreProcess3" + "()",("ILBO0013"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "PreProcess3" + "()","ILBO0013", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -826,7 +826,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "PreProcess1" + "()",("ILBO0011"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "PreProcess1" + "()","ILBO0011", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -839,7 +839,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "PreProcess3" + "()",("ILBO0013"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "PreProcess3" + "()","ILBO0013", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -852,7 +852,7 @@ namespace App.Screens
 			}
 			catch(Exception exx)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "PreProcess3" + "()",("ILBO0013"), exx.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "PreProcess3" + "()","ILBO0013", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -865,7 +865,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "GetContextValue(sContextName = \"" + sContextName + "\")",("ILBO0014"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "GetContextValue(sContextName = \"" + sContextName + "\")","ILBO0014", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -878,7 +878,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "GetContextValue(sContextName = \"" + sContextName + "\")",("ILBO0014"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "GetContextValue(sContextName = \"" + sContextName + "\")","ILBO0014", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -891,7 +891,7 @@ namespace App.Screens
 			}
 			catch(Exception exx)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "GetContextValue(sContextName = \"" + sContextName + "\")",("ILBO0014"), exx.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "GetContextValue(sContextName = \"" + sContextName + "\")","ILBO0014", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -904,7 +904,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")",("ILBO0015"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")","ILBO0015", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -917,7 +917,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")",("ILBO0015"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")","ILBO0015", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -930,7 +930,7 @@ namespace App.Screens
 			}
 			catch(Exception exx)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")",("ILBO0015"), exx.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")","ILBO0015", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -943,7 +943,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")",("ILBO0016"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")","ILBO0016", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -956,7 +956,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")",("ILBO0016"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")","ILBO0016", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -969,7 +969,7 @@ namespace App.Screens
 			}
 			catch(Exception exx)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")",("ILBO0016"), exx.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")","ILBO0016", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -982,7 +982,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )",("ILBO0017"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )","ILBO0017", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -995,7 +995,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )",("ILBO0017"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )","ILBO0017", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -1008,7 +1008,7 @@ namespace App.Screens
 			}
 			catch(Exception exx)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )",("ILBO0017"), exx.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )","ILBO0017", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -1021,7 +1021,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "GetDisplayURL(sTabName = \"" + sTabName + "\")",("ILBO0018"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "GetDisplayURL(sTabName = \"" + sTabName + "\")","ILBO0018", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -1034,7 +1034,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "GetDisplayURL(sTabName = \"" + sTabName + "\")",("ILBO0018"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "GetDisplayURL(sTabName = \"" + sTabName + "\")","ILBO0018", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -1047,7 +1047,7 @@ namespace App.Screens
 			}
 			catch(Exception exx)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "GetDisplayURL(sTabName = \"" + sTabName + "\")",("ILBO0018"), exx.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "GetDisplayURL(sTabName = \"" + sTabName + "\")","ILBO0018", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -1060,7 +1060,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "ExecuteService(sServiceName = \"" + sServiceName + "\")",("ILBO0019"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "ExecuteService(sServiceName = \"" + sServiceName + "\")","ILBO0019", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -1073,7 +1073,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "ExecuteService(sServiceName = \"" + sServiceName + "\")",("ILBO0019"), ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "ExecuteService(sServiceName = \"" + sServiceName + "\")","ILBO0019", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -1086,7 +1086,7 @@ namespace App.Screens
 			}
 			catch(Exception exx)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "ExecuteService(sServiceName = \"" + sServiceName + "\")",("ILBO0019"), exx.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "ExecuteService(sServiceName = \"" + sServiceName + "\")","ILBO0019", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
