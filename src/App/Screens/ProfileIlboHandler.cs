@@ -5,7 +5,6 @@ using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Controls;
 using System.Web;
 using Plf.Ramco.WebCallout.Interface;
-using System.Xml.XPath;
 namespace App.Screens
 {
     public class ProfileIlboHandler:IILBO,IContext,IIlboCallOut

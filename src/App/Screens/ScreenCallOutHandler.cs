@@ -1,10 +1,8 @@
 using System;
 using System.Collections;
 using System.Xml;
-using System.Resources;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Controls;
-using Ramco.VW.RT.Web.Core.Internals;
 using Plf.Ramco.WebCallout.Interface;
 
 namespace App.Screens

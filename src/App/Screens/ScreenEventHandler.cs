@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using System.Linq;
 using System.Xml;
 using System.Web;
 using Ramco.VW.RT.Web.Core;
