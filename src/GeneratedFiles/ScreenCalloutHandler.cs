@@ -883,7 +883,7 @@ namespace App.Screens
             }
             catch (Exception ex)
             {
-                FillMessageObject("dpvwmrreshstadl : PreProcess1()" ,  "ILBO0011" , ex.Message);
+                FillMessageObject("dpvwmrreshstadl : PreProcess2()" ,  "ILBO0012" , ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -943,7 +943,7 @@ namespace App.Screens
             }
             catch (Exception ex)
             {
-                FillMessageObject("dpvwmrreshstadl : PreProcess1()" ,  "ILBO0011" , ex.Message);
+                FillMessageObject("dpvwmrreshstadl : PreProcess3()" ,  "ILBO0013" , ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

@@ -843,7 +843,7 @@ namespace App.Screens
         }
         catch (Exception objEx)
         {
-            FillMessageObject("dpvwmrent : PreProcess1()", "ILBO0011", objEx.Message);
+            FillMessageObject("dpvwmrent : PreProcess2()", "ILBO0012", objEx.Message);
             throw new Exception(objEx.Message, objEx);
         }
     }
@@ -901,7 +901,7 @@ namespace App.Screens
         }
         catch (Exception objEx)
         {
-            FillMessageObject("dpvwmrent : PreProcess1()", "ILBO0011", objEx.Message);
+            FillMessageObject("dpvwmrent : PreProcess3()", "ILBO0013", objEx.Message);
             throw new Exception(objEx.Message, objEx);
         }
     }

@@ -817,8 +817,8 @@ namespace App.Screens
             }
             catch (Exception ex)
             {
-                string sMethodName = "ProfileIlboHandler : PreProcess1()";
-                FillMessageObject(sMethodName, "ILBO0011", ex.Message);
+                string sMethodName = "ProfileIlboHandler : PreProcess2()";
+                FillMessageObject(sMethodName, "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -880,8 +880,8 @@ namespace App.Screens
             }
             catch (Exception ex)
             {
-                string sMethodName = "ProfileIlboHandler : PreProcess1()";
-                FillMessageObject(sMethodName, "ILBO0011", ex.Message);
+                string sMethodName = "ProfileIlboHandler : PreProcess3()";
+                FillMessageObject(sMethodName, "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 

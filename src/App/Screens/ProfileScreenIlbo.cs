@@ -750,7 +750,7 @@ using Plf.Ramco.WebCallout.Interface;
             return true;
         }catch(Exception ex)
         {
-            FillMessageObject("ProfileScreenIlbo : PreProcess1()", "ILBO0011", ex.Message);
+            FillMessageObject("ProfileScreenIlbo : PreProcess2()", "ILBO0012", ex.Message);
             throw new Exception (ex.Message, ex);
         }
     }
@@ -798,7 +798,7 @@ using Plf.Ramco.WebCallout.Interface;
             return true;
         }catch(Exception ex)
         {
-            FillMessageObject("ProfileScreenIlbo : PreProcess1()", "ILBO0011", ex.Message);
+            FillMessageObject("ProfileScreenIlbo : PreProcess3()", "ILBO0013", ex.Message);
             throw new Exception (ex.Message, ex);
         }
     }

@@ -775,7 +775,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "PreProcess1" + "()","ILBO0011", ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "PreProcess2" + "()","ILBO0012", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -826,7 +826,7 @@ namespace App.Screens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("ProfileScreenIlbo2 : " + "PreProcess1" + "()","ILBO0011", ex.Message);
+				FillMessageObject("ProfileScreenIlbo2 : " + "PreProcess3" + "()","ILBO0013", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}

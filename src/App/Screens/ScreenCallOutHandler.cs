@@ -1012,7 +1012,7 @@ namespace App.Screens
             }
             catch (Exception eG)
             {
-                FillMessageObject("ScreenCallOutHandler : PreProcess1()", "ILBO0011", eG.Message);
+                FillMessageObject("ScreenCallOutHandler : PreProcess2()", "ILBO0012", eG.Message);
                 throw new Exception(eG.Message, eG);
             }
             finally
@@ -1088,7 +1088,7 @@ namespace App.Screens
             }
             catch (Exception eG)
             {
-                FillMessageObject("ScreenCallOutHandler : PreProcess1()", "ILBO0011", eG.Message);
+                FillMessageObject("ScreenCallOutHandler : PreProcess3()", "ILBO0013", eG.Message);
                 throw new Exception(eG.Message, eG);
             }
             finally

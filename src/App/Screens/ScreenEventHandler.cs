@@ -927,7 +927,7 @@ namespace App.Screens
             }
             catch (Exception exc)
             {
-                FillMessageObject("dpvwmrmain : PreProcess1()", "ILBO0011", exc.Message);
+                FillMessageObject("dpvwmrmain : PreProcess2()", "ILBO0012", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -987,7 +987,7 @@ namespace App.Screens
             }
             catch (Exception exc)
             {
-                FillMessageObject("dpvwmrmain : PreProcess1()", "ILBO0011", exc.Message);
+                FillMessageObject("dpvwmrmain : PreProcess3()", "ILBO0013", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
